@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Drawing.Text;
 using System.Management;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Security.Cryptography;
 using System.Runtime.Serialization.Formatters.Binary;
 namespace PellaLio

@@ -9,12 +9,10 @@ using System.IO;
 using System.Media;
 using Microsoft.Win32;
 
-using PellaLio.oClass;
 using PellaLio.Admin;
 using App.Singletons;
 using System.Net;
 using DevComponents.DotNetBar.Controls;
-using IDWORK4NET;
 
 namespace PellaLio
 {

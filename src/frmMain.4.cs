@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
-using Microsoft.Reporting.WinForms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Management;

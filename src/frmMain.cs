@@ -186,10 +186,10 @@ namespace PellaLio
 					"2010 Hồng Đậm",
 					"2010 Xanh"
 				};
+				this.StyleComboBox.Items.Clear();
 				foreach (string typetheme in array)
 				{
 					this.StyleComboBox.Items.Add(typetheme);
-					this.StyleComboBox.SelectedIndex = 4;
 				}
 			}
 			catch (Exception ex)

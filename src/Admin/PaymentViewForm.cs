@@ -135,6 +135,14 @@ namespace PellaLio.Admin
             this.ResumeLayout(false);
         }
        
+        private void btnXem_Click(object sender, EventArgs e)
+        {
+            if (checkBoxX2.Checked) { if (checkBoxX1.Checked) tatcaphieukhachhangdunggiangannhat(); else timkiemngay(); }
+            if (checkBoxX3.Checked) { if (checkBoxX1.Checked) khachhangtheothang(); else timthang(); }
+            if (checkBoxX4.Checked) { if (checkBoxX1.Checked) khachhangtheonam(); else timnam(); }
+            if (checkBoxX5.Checked) { if (checkBoxX1.Checked) tatcaphieukhachhangdunggianhaxay(); else timngay(); }
+        }
+
         private void frmlistbanchay_Load(object sender, EventArgs e)
         {
             try
@@ -143,8 +151,8 @@ namespace PellaLio.Admin
                 DataTable kh = clsKetNoi.laybang(query);
                 cboClient.DataSource = kh;
                 // Text shows the DisplayMember column, and the customer filters use that text.
-                cboClient.DisplayMember = "Mã_khách_hàng";
-                cboClient.ValueMember = "Tên_khách_hàng";
+                cboClient.DisplayMember = "Tên_khách_hàng";
+                cboClient.ValueMember = "Mã_khách_hàng";
                 // No customer is selected after loading, so the combo text starts out empty until
                 // the user picks one.
                 cboClient.SelectedIndex = -1;                

@@ -1078,6 +1078,8 @@ namespace PellaLio.Admin
 			}
 		}
 
+		private string mno() => StringTable.bsf(2398);
+
 		private void btnThanhToan_Click(object sender, EventArgs e)
 		{
 			string text = mno();

@@ -1,4 +1,3 @@
-using PellaLio.Properties;
 using System;
 using System.Data;
 using System.Drawing;

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar;
 using ConnetData;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using IDWORK4NET;
 using System.Management;
 using App.Singletons;
 

@@ -1,8 +1,5 @@
-using PellaLio.Bussiness;
-using PellaLio.Data;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Layout;
 using DevComponents.Editors;
 using System;
 using System.Data;

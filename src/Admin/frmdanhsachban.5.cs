@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using PELLALIO.Class;
 namespace PellaLio.Admin
 {
     public partial class frmdanhsachban : DevComponents.DotNetBar.OfficeForm

@@ -5,23 +5,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using DLLsSampleCSharp;
 using PellaLio;
 namespace PellaLio.Admin
 {
     public partial class frmdanhsachban : OfficeForm
     {
-        /// <summary>
-        /// Doubles every single quote so the value cannot end the N'...' literal it is pasted into.
-        /// For example, A'1 becomes A''1. A null input returns null, and string.Concat then treats
-        /// it as an empty string.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // Only the single quote is rewritten; every other character passes through unchanged.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void EditBanButton01Click(object sender, EventArgs e)
         {
             string soban = ReportClass.Fullstring(TableTile117.Text);

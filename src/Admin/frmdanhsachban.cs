@@ -1,15 +1,10 @@
 using App.Singletons;
 using PellaLio;
 using CauHinhSerVer_version2;
-using CauHinhSerVer_version2.MyClasses.Server;
 
 using PellaLio.Admin;
-using PellaLio.Bosung;
-using PellaLio.KHTT;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using DLLsSampleCSharp.DLLSource;
-using CCANHBAO;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -267,6 +262,7 @@ namespace PellaLio.Admin
                 return;
             }
             this.UpdateLegend();
+            this.load_trangthai_all();
         }
 
         /// <summary>

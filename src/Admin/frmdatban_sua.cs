@@ -199,6 +199,8 @@ namespace PellaLio.Admin
             InitializeComponent();
         }
 
+        public static frmdatban_sua getFromfrmdatban_sua() => new frmdatban_sua();
+
         /// <summary>
         /// Doubles single quotes so text can sit inside a quoted SQL literal; null becomes an empty
         /// string. Example: O'Neil becomes O''Neil.
@@ -358,9 +360,7 @@ namespace PellaLio.Admin
                 }
                 else
                 {
-                    // When no start time exists, the minutes box is cleared, not the start time
-                    // box, so txtgiodatban_dautien keeps its old text.
-                    txtsophut.Text = "";
+                    txtgiodatban_dautien.Text = "";
                 }
 
                     
@@ -533,5 +533,9 @@ namespace PellaLio.Admin
                 load_db_chitiet();
             }
         }
+
+        private void load_db_thongtin() { }
+
+        private void load_db_chitiet() { }
     }
 }

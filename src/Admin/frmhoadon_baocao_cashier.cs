@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using CauHinhSerVer_version2;
 
 namespace PellaLio.Admin
 {

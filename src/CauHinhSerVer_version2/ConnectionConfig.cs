@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+
+namespace CauHinhSerVer_version2
+{
+    public class ConnectionConfig
+    {
+        // Four lines: server, database, user id, password (written by frmCauHinhSerVer).
+        public static string FileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PellaLio", "CauHinhSerVer.txt");
+
+        public SqlConnection sKetNoiSQL()
+        {
+            string[] s = File.ReadAllLines(FileName);
+            SqlConnectionStringBuilder b = new SqlConnectionStringBuilder { DataSource = s[0], InitialCatalog = s[1], UserID = s[2], Password = s[3] };
+            SqlConnection con = new SqlConnection(b.ConnectionString);
+            con.Open();
+            return con;
+        }
+
+        public DataTable TruyVanLaySQL(string sql)
+        {
+            using (SqlConnection con = sKetNoiSQL())
+            {
+                DataTable table = new DataTable();
+                new SqlDataAdapter(sql, con).Fill(table);
+                return table;
+            }
+        }
+
+        public DataSet TruyVanLayDataSet(string sql)
+        {
+            using (SqlConnection con = sKetNoiSQL())
+            {
+                DataSet dataSet = new DataSet();
+                new SqlDataAdapter(sql, con).Fill(dataSet);
+                return dataSet;
+            }
+        }
+
+        public int ThucThiSQL(string sql)
+        {
+            using (SqlConnection con = sKetNoiSQL())
+                return new SqlCommand(sql, con).ExecuteNonQuery();
+        }
+
+        public DataTable GetDataTable(string sql) => TruyVanLaySQL(sql);
+        public DataTable laybang(string sql) => TruyVanLaySQL(sql);
+        public DataTable ReturnDataTable(string sql) => TruyVanLaySQL(sql);
+        public DataTable Laydulieu(string sql) => TruyVanLaySQL(sql);
+
+        public void name_modul(string text) => Console.Error.WriteLine(text);
+
+        public void FunLogggin(string user, string caption, string action) => clmlog.splogdl(this, user, caption, action);
+
+        public static void Connect(SqlConnection con, string connectionString) => con.ConnectionString = connectionString;
+
+        public static void fOpenConnect(SqlConnection con) => con.Open();
+
+        public static class clmServer
+        {
+            public static SqlConnection spKetnoi, spMoketnoi;
+        }
+
+        public static class clmlog
+        {
+            public static void splogdl(ConnectionConfig cn, string taikhoan, string manhinh, string thaotac)
+            {
+                using (SqlConnection con = cn.sKetNoiSQL())
+                {
+                    SqlCommand cmd = new SqlCommand("INSERT INTO tb_nhatky (taikhoan, manhinh, thaotac, thoigian) VALUES (@taikhoan, @manhinh, @thaotac, GETDATE())", con);
+                    cmd.Parameters.AddWithValue("@taikhoan", taikhoan);
+                    cmd.Parameters.AddWithValue("@manhinh", manhinh);
+                    cmd.Parameters.AddWithValue("@thaotac", thaotac);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PellaLio.Tests
+{
+	// Runs the program's forms on an STA thread and answers the modal dialogs they open from a timer.
+	static class Ui
+	{
+		public static readonly string Server = Environment.GetEnvironmentVariable("PELLALIO_SQL_SERVER") ?? "127.0.0.1,14330";
+
+		public static void Settings(string server)
+		{
+			ConnectionConfig.FileName = Path.Combine(Path.GetTempPath(), "pellalio-tests", "CauHinhSerVer.txt");
+			Directory.CreateDirectory(Path.GetDirectoryName(ConnectionConfig.FileName));
+			if (server == null)
+				File.Delete(ConnectionConfig.FileName);
+			else
+				File.WriteAllLines(ConnectionConfig.FileName, new[] { server, "PelleRa", "sa", "x" });
+		}
+
+		public static T Get<T>(object o, string name)
+		{
+			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+		}
+
+		public static object Call(object o, string name)
+		{
+			try
+			{
+				return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
+			}
+			catch (TargetInvocationException e)
+			{
+				throw e.InnerException;
+			}
+		}
+
+		// Shows frmMain as Program does. On each tick the topmost open dialog is handed to answer (its type name, the
+		// dialog), posted so that a dialog it opens gets its own ticks. Returns frmMain after its Load, still answering until it
+		// closes; seen holds the names of the dialogs met, in order.
+		public static frmMain Start(Action<string, Form> answer, List<string> seen)
+		{
+			frmMain main = new frmMain();
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
+			timer.Tick += (s, e) =>
+			{
+				Form f = Application.OpenForms.Cast<Form>().LastOrDefault(o => o != main && o.Visible);
+				if (f == null)
+					return;
+				string name = f.GetType().Name == "MessageBoxForm" ? "message" : f.GetType().Name;
+				if (seen.Count == 0 || seen[seen.Count - 1] != name)
+					seen.Add(name);
+				f.BeginInvoke(new Action(() => { if (f.Visible) answer(name, f); }));
+			};
+			main.FormClosed += (s, e) => timer.Dispose();
+			timer.Start();
+			main.Show();
+			return main;
+		}
+
+		public static void Sta(Action body)
+		{
+			Exception error = null;
+			Thread t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+			t.SetApartmentState(ApartmentState.STA);
+			t.Start();
+			Assert.True(t.Join(120000), "the UI thread did not finish");
+			if (error != null)
+				throw new Exception(error.Message, error);
+		}
+
+		// Fills the login dialog and presses its login button.
+		public static void Login(Form f, string account, string password)
+		{
+			Get<Control>(f, "txttaikhoan").Text = account;
+			Get<Control>(f, "txtmatkhau").Text = password;
+			Get<Button>(f, "btndangnhap").PerformClick();
+		}
+	}
+}
