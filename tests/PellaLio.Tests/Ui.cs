@@ -70,10 +70,10 @@ namespace PellaLio.Tests
 		public static void Sta(Action body)
 		{
 			Exception error = null;
-			Thread t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+			Thread t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } }) { IsBackground = true };
 			t.SetApartmentState(ApartmentState.STA);
 			t.Start();
-			Assert.True(t.Join(120000), "the UI thread did not finish");
+			Assert.True(t.Join(60000), "the UI thread did not finish");
 			if (error != null)
 				throw new Exception(error.Message, error);
 		}
