@@ -17,3 +17,33 @@ CREATE TABLE tb_nhatky (
 	thaotac nvarchar(200),
 	thoigian datetime
 );
+
+CREATE TABLE BBHoaDon (
+	dtBatDau datetime
+);
+
+CREATE TABLE SUBSIDIARYGUEST (
+	CUSTOMERINDEX int,
+	CUSTOMERASC nvarchar(50),
+	CUSTOMERNAME nvarchar(100),
+	ROOMDEP nvarchar(50),
+	WORKINGDATE datetime
+);
+
+CREATE TABLE EPSGUEST (
+	CUSTOMERINDEX int,
+	CUSTOMERASC nvarchar(50),
+	CUSTOMERNAME nvarchar(100),
+	ROOMDEP nvarchar(50),
+	WORKINGDATE datetime
+);
+
+CREATE TABLE khach_hang (
+	Mã_khách_hàng nvarchar(20),
+	Tên_khách_hàng nvarchar(100)
+);
+
+CREATE TABLE Khach_tra (
+	Ten_khach_hang nvarchar(100),
+	Ngaytra datetime
+);

@@ -27,7 +27,8 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class ReportDocument : System.ComponentModel.Component
     {
         public PrintOptions PrintOptions { get; } = new PrintOptions();
-        public void SetDataSource(DataTable table) { }
+        public DataTable DataSource { get; private set; }
+        public void SetDataSource(DataTable table) { DataSource = table; }
         public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN) { }
     }
 

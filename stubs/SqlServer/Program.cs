@@ -14,7 +14,11 @@ static class Program
 {
 	static SqliteConnection db;
 	static readonly object dbLock = new object();
-	static readonly Regex tsql = new Regex(@"(?<!\w)N'(?:[^']|'')*'|'(?:[^']|'')*'|(?:(?:\[PelleRa\]|\bPelleRa)\.)?(?:\[dbo\]|\bdbo)\.|\bGETDATE\(\)", RegexOptions.IgnoreCase);
+	static readonly Regex tsql = new Regex(@"(?<!\w)N'(?:[^']|'')*'|'(?:[^']|'')*'|(?:(?:\[PelleRa\]|\bPelleRa)\.)?(?:\[dbo\]|\bdbo)\.|\bGETDATE\(\)|\b(DAY|MONTH|YEAR)\((\w+)\)", RegexOptions.IgnoreCase);
+	// Dates are stored in one sortable form; a date quoted in the client's month/day/year form is read into it.
+	const string Stamp = "yyyy-MM-dd HH:mm:ss.fff";
+	static readonly Dictionary<string, string> datePart = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "DAY", "%d" }, { "MONTH", "%m" }, { "YEAR", "%Y" } };
+	static readonly string[] monthDayYear = { "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm tt", "M/d/yyyy h:mm:ss tt" };
 
 	static int Main(string[] args)
 	{
@@ -36,11 +40,21 @@ static class Program
 		}
 	}
 
-	// Only the T-SQL forms the program sends: database/schema prefixes, N'..' literals, GETDATE().
+	// Only the T-SQL forms the program sends: database/schema prefixes, N'..' literals, month/day/year dates, GETDATE(),
+	// and DAY, MONTH, YEAR of a column as integers (so that they also equal a quoted number).
 	static string Rewrite(string sql)
 	{
-		return tsql.Replace(sql, m => m.Value.EndsWith("'") ? (m.Value[0] == '\'' ? m.Value : m.Value.Substring(1))
-			: m.Value.EndsWith(".") ? "" : "datetime('now','localtime')");
+		return tsql.Replace(sql, m =>
+		{
+			DateTime date;
+			if (m.Groups[1].Success)
+				return "CAST(strftime('" + datePart[m.Groups[1].Value] + "'," + m.Groups[2].Value + ") AS INTEGER)";
+			if (!m.Value.EndsWith("'"))
+				return m.Value.EndsWith(".") ? "" : "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
+			string text = m.Value[0] == '\'' ? m.Value : m.Value.Substring(1);
+			return DateTime.TryParseExact(text.Trim('\''), monthDayYear, CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+				? "'" + date.ToString(Stamp, CultureInfo.InvariantCulture) + "'" : text;
+		});
 	}
 
 	// Runs one batch; writes its result sets, then ERROR on failure, then the closing DONE (or RETURNSTATUS and DONEPROC).
@@ -55,7 +69,7 @@ static class Program
 					using (var cmd = new SqliteCommand(Rewrite(sql), db))
 					{
 						foreach (var p in pars)
-							cmd.Parameters.AddWithValue(p.Key, p.Value ?? DBNull.Value);
+							cmd.Parameters.AddWithValue(p.Key, p.Value is DateTime ? ((DateTime)p.Value).ToString(Stamp, CultureInfo.InvariantCulture) : p.Value ?? DBNull.Value);
 						using (var r = cmd.ExecuteReader())
 						{
 							do

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors.DateTimeAdv;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+	// The three screens with plain SQL, hosted by frmMain's handlers; each test's rows, one inside the filter and one outside.
+	public class ScreenTests
+	{
+		static readonly DateTime Inside = new DateTime(2025, 3, 14, 10, 0, 0);
+
+		public ScreenTests()
+		{
+			Ui.Settings(Ui.Server);
+		}
+
+		// Returns the names of the dialogs met, the login first.
+		static List<string> Run<T>(string handler, Action<T> body) where T : System.Windows.Forms.Form
+		{
+			List<string> seen = new List<string>();
+			Ui.Sta(() =>
+			{
+				frmMain main = Ui.Start((name, f) => f.Close(), seen);
+				body(Ui.Host<T>(main, handler));
+				main.Close();
+			});
+			return seen;
+		}
+
+		// By date range: the program writes both bounds into its SQL as text in the client's month/day/year form.
+		[Fact]
+		public void TableViewShowsInvoicesOfTheRange()
+		{
+			Ui.Rows("BBHoaDon", "dtBatDau", new object[] { Inside }, new object[] { new DateTime(2025, 11, 2, 10, 0, 0) });
+			List<string> seen = Run<frmxemtoandatban>("OpenTableViewForm", screen =>
+			{
+				Ui.Get<CheckBoxX>(screen, "ckbHoanThanh").Checked = false;
+				Ui.Get<CheckBoxX>(screen, "KiemTraHoaDonCongVan").Checked = true;
+				Ui.Get<DateTimeInput>(screen, "pkBatDauSuDung").Value = new DateTime(2025, 3, 1);
+				Ui.Get<DateTimeInput>(screen, "pkKetThucSuDung").Value = new DateTime(2025, 3, 31);
+				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
+				DataTable rows = (DataTable)Ui.Get<DataGridViewX>(screen, "dnHThongTinBanAn").DataSource;
+				Assert.Equal(Inside, Assert.Single(rows.Rows.Cast<DataRow>())["dtBatDau"]);
+			});
+			Assert.DoesNotContain("message", seen);
+		}
+
+		// By day, the numbers written bare: the same day of another month stays out. (GetRoomIN then fails on the grid's
+		// four columns and shows its own message.)
+		[Fact]
+		public void HistoryShowsGuestsOfTheDay()
+		{
+			Ui.Rows("SUBSIDIARYGUEST", "CUSTOMERINDEX, CUSTOMERASC, CUSTOMERNAME, ROOMDEP, WORKINGDATE",
+				new object[] { 1, "A1", "Khách một", "101", Inside }, new object[] { 2, "A2", "Khách hai", "102", Inside.AddMonths(1) });
+			Run<frmxemlichs>("OpenHistoryForm", screen =>
+			{
+				Ui.Get<CheckBoxX>(screen, "chkWork").Checked = true;
+				Ui.Get<DateTimeInput>(screen, "dtpCin").Value = Inside.Date;
+				Ui.Get<ButtonX>(screen, "ButtonX1").PerformClick();
+				Assert.Equal("Khách một", Assert.Single(Ui.Get<DataGridViewX>(screen, "dgvList").Rows.Cast<System.Windows.Forms.DataGridViewRow>()).Cells["CUSTOMERNAME"].Value);
+			});
+		}
+
+		// By month for the chosen customer, the numbers written quoted: another customer and another year stay out.
+		[Fact]
+		public void CustomerPaymentsShowTheChosenCustomersMonth()
+		{
+			Ui.Rows("khach_hang", "Mã_khách_hàng, Tên_khách_hàng", new object[] { "KH1", "Anh Ba" }, new object[] { "KH2", "Chị Tư" });
+			Ui.Rows("Khach_tra", "Ten_khach_hang, Ngaytra", new object[] { "Anh Ba", Inside }, new object[] { "Chị Tư", Inside }, new object[] { "Anh Ba", Inside.AddYears(-1) });
+			List<string> seen = Run<PaymentViewForm>("OpenCustomerReturnForm", screen =>
+			{
+				Ui.Get<ComboBoxEx>(screen, "cboClient").SelectedValue = "KH1";
+				Ui.Get<CheckBoxX>(screen, "checkBoxX1").Checked = true;
+				Ui.Get<CheckBoxX>(screen, "checkBoxX3").Checked = true;
+				Ui.Get<DateTimeInput>(screen, "dateTimeInputThang").Value = Inside.AddDays(5);
+				Ui.Get<ButtonX>(screen, "btnXem").PerformClick();
+				DataTable rows = ((ReportDocument)Ui.Get<CrystalReportViewer>(screen, "crystalReportViewer1").ReportSource).DataSource;
+				DataRow row = Assert.Single(rows.Rows.Cast<DataRow>());
+				Assert.Equal(new object[] { "Anh Ba", Inside }, new[] { row["Ten_khach_hang"], row["Ngaytra"] });
+			});
+			Assert.DoesNotContain("message", seen);
+		}
+	}
+}
