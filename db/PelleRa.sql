@@ -47,3 +47,31 @@ CREATE TABLE Khach_tra (
 	Ten_khach_hang nvarchar(100),
 	Ngaytra datetime
 );
+
+CREATE TABLE HOADON (
+	soban nvarchar(50),
+	dathanhtoan int
+);
+
+CREATE TABLE tb_datban (
+	madatban nvarchar(20),
+	tenban nvarchar(50),
+	makh nvarchar(20),
+	tenkh nvarchar(100),
+	sodienthoai nvarchar(20),
+	soluongnguoi int,
+	ngaydat datetime,
+	giodat nvarchar(10),
+	sophut int,
+	thoigian nvarchar(20),
+	manv_booking nvarchar(20),
+	manv_chamsoc nvarchar(20),
+	NUMBER float,
+	VAT float,
+	PVPHI float,
+	GTA float
+);
+
+CREATE TABLE tb_invoice (
+	sohoadon nvarchar(20)
+);

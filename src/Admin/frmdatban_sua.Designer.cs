@@ -130,6 +130,7 @@ namespace PellaLio.Admin
                 this.dataGridViewCheckBoxColumn1, this.dataGridViewDoubleInputColumn1, this.dataGridViewDoubleInputColumn2, this.dataGridViewDoubleInputColumn3, this.dataGridViewDoubleInputColumn4,
                 this.dataGridViewDoubleInputColumn5, this.dataGridViewDoubleInputColumn6, this.dataGridViewDoubleInputColumn7
             });
+            this.ultraGridView_chonsp.AllowUserToAddRows = false;
             this.contextMenu_chitiet.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2, this.toolStripMenuItem3, this.toolStripMenuItem4 });
             this.txtmadatban.TextChanged += new EventHandler(this.txtmadatban_TextChanged);
             this.Controls.AddRange(new Control[] {

@@ -67,7 +67,11 @@ namespace PellaLio.Tests
 					seen.Add(name);
 				f.BeginInvoke(new Action(() => { if (f.Visible) answer(name, f); }));
 			};
-			main.FormClosed += (s, e) => timer.Dispose();
+			// An exception left to the message loop is reported as .NET's exception dialog would be, and the program goes on
+			// (Mono's own handling disposes the form whose Load threw and ends the next modal loop at once).
+			ThreadExceptionEventHandler report = (s, e) => seen.Add("exception");
+			Application.ThreadException += report;
+			main.FormClosed += (s, e) => { timer.Dispose(); Application.ThreadException -= report; };
 			timer.Start();
 			main.Show();
 			return main;
