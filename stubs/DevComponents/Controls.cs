@@ -82,8 +82,10 @@ namespace DevComponents.DotNetBar.Controls
 
 namespace DevComponents.DotNetBar.Metro
 {
-    public class MetroTilePanel : Panel
+    // Its containers one under another.
+    public class MetroTilePanel : FlowLayoutPanel
     {
+        public MetroTilePanel() { FlowDirection = FlowDirection.TopDown; WrapContents = false; AutoScroll = true; Items.Changed = () => Items.Show(this, Size.Empty); }
         public SubItemsCollection Items { get; } = new SubItemsCollection();
     }
 }

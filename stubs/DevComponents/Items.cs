@@ -71,8 +71,11 @@ namespace DevComponents.DotNetBar
 
     public class ItemContainer : BaseItem
     {
+        public ItemContainer() { SubItems.Changed = () => SubItems.Show(GetView(), Size.Empty); }
         public event MouseEventHandler MouseDown;
         public string TitleText { get; set; }
+        // A row of its items that wraps at the width its host gives it.
+        internal override Control CreateView() { return new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink }; }
     }
 
     public class ButtonItem : BaseItem
@@ -173,5 +176,11 @@ namespace DevComponents.DotNetBar.Metro
     public class MetroTileItem : BaseItem
     {
         public ElementStyle TileStyle { get; } = new ElementStyle();
+        internal override Control CreateView()
+        {
+            Button b = new Button { Size = new Size(60, 44), Margin = new Padding(3) };
+            b.Click += (s, e) => OnClick(e);
+            return b;
+        }
     }
 }

@@ -6,9 +6,9 @@ using Xunit;
 
 namespace PellaLio.Tests
 {
-	// The table map's plain tiles, run from frmMain's handler after the admin login (the map's Load fails on its hidden gate
-	// query): TableTile117's handler looks its table (an empty name, the tile names being hidden) up in HOADON, and the
-	// tile's refresh afterwards fails on its hidden query.
+	// The table map's plain tiles, opened from frmMain's handler after the admin login (the map's Load fails on its hidden gate
+	// query): a click on TableTile117 as the map shows it runs its handler, which looks its table (an empty name, the tile
+	// names being hidden) up in HOADON, and the tile's refresh afterwards fails on its hidden query.
 	public class TableMapTests
 	{
 		public TableMapTests()
@@ -37,7 +37,9 @@ namespace PellaLio.Tests
 					}
 				}, seen);
 				frmdanhsachban map = Ui.Host<frmdanhsachban>(main, "OnOpenSalesListClick");
-				Assert.ThrowsAny<Exception>(() => Ui.Call(map, "EditBanButton01Click", null, EventArgs.Empty));
+				// TableTile117 is the fifth tile of the map's bottom row.
+				Button tile = (Button)Ui.Get<Control>(map, "TilePanel").Controls[2].Controls[4];
+				Assert.ThrowsAny<Exception>(() => tile.PerformClick());
 				opened.ForEach(f => f.Dispose());
 				main.Close();
 			});
