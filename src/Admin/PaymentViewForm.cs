@@ -93,16 +93,20 @@ namespace PellaLio.Admin
             // 
             // btnXem
             // 
+            this.btnXem.Location = new System.Drawing.Point(350, 126);
+            this.btnXem.Size = new System.Drawing.Size(100, 23);
             this.btnXem.Click += new System.EventHandler(this.btnXem_Click);
             // 
             // groupPanel1
             // 
             this.groupPanel1.Controls.Add(this.groupPanel2);
             this.groupPanel1.Controls.Add(this.groupPanel3);
+            this.groupPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // groupPanel2
             // 
             this.groupPanel2.Controls.Add(this.crystalReportViewer1);
+            this.groupPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // groupPanel3
             // 
@@ -119,6 +123,68 @@ namespace PellaLio.Admin
             this.groupPanel3.Controls.Add(this.checkBoxX4);
             this.groupPanel3.Controls.Add(this.btnXem);
             this.groupPanel3.Controls.Add(this.checkBoxX3);
+            this.groupPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupPanel3.Size = new System.Drawing.Size(600, 160);
+            // 
+            // labelX1
+            // 
+            this.labelX1.Location = new System.Drawing.Point(10, 10);
+            this.labelX1.Size = new System.Drawing.Size(100, 23);
+            // 
+            // cboClient
+            // 
+            this.cboClient.Location = new System.Drawing.Point(115, 10);
+            this.cboClient.Size = new System.Drawing.Size(230, 23);
+            // 
+            // checkBoxX1
+            // 
+            this.checkBoxX1.Location = new System.Drawing.Point(350, 10);
+            this.checkBoxX1.Size = new System.Drawing.Size(100, 23);
+            // 
+            // checkBoxX2
+            // 
+            this.checkBoxX2.Location = new System.Drawing.Point(10, 39);
+            this.checkBoxX2.Size = new System.Drawing.Size(100, 23);
+            // 
+            // dateTimeInputTuNgay
+            // 
+            this.dateTimeInputTuNgay.Location = new System.Drawing.Point(115, 39);
+            this.dateTimeInputTuNgay.Size = new System.Drawing.Size(230, 23);
+            // 
+            // dateTimeInputDenNgay
+            // 
+            this.dateTimeInputDenNgay.Location = new System.Drawing.Point(350, 39);
+            this.dateTimeInputDenNgay.Size = new System.Drawing.Size(230, 23);
+            // 
+            // checkBoxX3
+            // 
+            this.checkBoxX3.Location = new System.Drawing.Point(10, 68);
+            this.checkBoxX3.Size = new System.Drawing.Size(100, 23);
+            // 
+            // dateTimeInputThang
+            // 
+            this.dateTimeInputThang.Location = new System.Drawing.Point(115, 68);
+            this.dateTimeInputThang.Size = new System.Drawing.Size(230, 23);
+            // 
+            // checkBoxX4
+            // 
+            this.checkBoxX4.Location = new System.Drawing.Point(10, 97);
+            this.checkBoxX4.Size = new System.Drawing.Size(100, 23);
+            // 
+            // dateTimeInputNam
+            // 
+            this.dateTimeInputNam.Location = new System.Drawing.Point(115, 97);
+            this.dateTimeInputNam.Size = new System.Drawing.Size(230, 23);
+            // 
+            // checkBoxX5
+            // 
+            this.checkBoxX5.Location = new System.Drawing.Point(10, 126);
+            this.checkBoxX5.Size = new System.Drawing.Size(100, 23);
+            // 
+            // dateTimeInputNgay
+            // 
+            this.dateTimeInputNgay.Location = new System.Drawing.Point(115, 126);
+            this.dateTimeInputNgay.Size = new System.Drawing.Size(230, 23);
             // 
             // PaymentViewForm
             // 
