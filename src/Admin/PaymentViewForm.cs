@@ -143,7 +143,7 @@ namespace PellaLio.Admin
             // 
             // checkBoxX2
             // 
-            this.checkBoxX2.Location = new System.Drawing.Point(10, 39);
+            this.checkBoxX2.Location = new System.Drawing.Point(10, 126);
             this.checkBoxX2.Size = new System.Drawing.Size(100, 23);
             // 
             // dateTimeInputTuNgay
@@ -178,7 +178,7 @@ namespace PellaLio.Admin
             // 
             // checkBoxX5
             // 
-            this.checkBoxX5.Location = new System.Drawing.Point(10, 126);
+            this.checkBoxX5.Location = new System.Drawing.Point(10, 39);
             this.checkBoxX5.Size = new System.Drawing.Size(100, 23);
             // 
             // dateTimeInputNgay
