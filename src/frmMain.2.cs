@@ -178,6 +178,7 @@ namespace PellaLio
             RegistryKey key = Registry.CurrentUser.OpenSubKey(keyName, IntConstants.brh(59808) != 0);
             if (key != null)
             {
+                key.Close();
                 Registry.CurrentUser.DeleteSubKey(keyName, IntConstants.brh(59812) != 0);
             }
         }
@@ -474,15 +475,17 @@ namespace PellaLio
             if (key != null)
             {
                 server_name = key.GetValue(StringTable.bsf(88046)).ToString();
+                key.Close();
             }
         }
 
         /// <summary>
-        /// Each call creates and opens a new connection in sqlcon_l. The server name is placed
-        /// directly into the connection string.
+        /// Each call closes the previous connection, then creates and opens a new one in sqlcon_l.
+        /// The server name is placed directly into the connection string.
         /// </summary>
         private void OpenSqlConnection()
         {
+            sqlcon_l?.Close();
             sqlcon_l = new SqlConnection(string.Concat(StringTable.bsf(88081), server_name, StringTable.bsf(88106)));
             sqlcon_l.Open();
         }
@@ -667,8 +670,8 @@ namespace PellaLio
                 // Specify a data transfer type. 
                 _FtpWebRequest.Method = WebRequestMethods.Ftp.UploadFile;
 
-                // Ko dùng đến - SSL 
-                _FtpWebRequest.EnableSsl = false;
+                // SSL: the credentials and the file go encrypted
+                _FtpWebRequest.EnableSsl = true;
 
                 // Notify the server about the size of the uploaded file 
                 _FtpWebRequest.ContentLength = _FileInfo.Length;
@@ -680,24 +683,25 @@ namespace PellaLio
 
                 byte[] buff = new byte[buffLength];
 
-                FileStream fs = _FileInfo.OpenRead();
-
-                Stream strm = _FtpWebRequest.GetRequestStream();
-
-                // Đọc bytes từ FileStream đăt vào FtpStream 
-                int contentLen = fs.Read(buff, 0, buffLength);
-
-                // Read returns 0 only at the end of the file. Each chunk writes exactly the number
-                // of bytes read, so the last partial buffer is not padded.
-                while (contentLen != 0)
+                // The streams are closed at the end of the using blocks, also when a write fails.
+                using (FileStream fs = _FileInfo.OpenRead())
+                using (Stream strm = _FtpWebRequest.GetRequestStream())
                 {
-                    strm.Write(buff, 0, contentLen);
-                    contentLen = fs.Read(buff, 0, buffLength);
-                }
+                    // Đọc bytes từ FileStream đăt vào FtpStream 
+                    int contentLen = fs.Read(buff, 0, buffLength);
 
-                // Đóng 2 streams 
-                strm.Close();
-                fs.Close();
+                    // Read returns 0 only at the end of the file. Each chunk writes exactly the number
+                    // of bytes read, so the last partial buffer is not padded.
+                    while (contentLen != 0)
+                    {
+                        strm.Write(buff, 0, contentLen);
+                        contentLen = fs.Read(buff, 0, buffLength);
+                    }
+
+                    // Đóng 2 streams 
+                    strm.Close();
+                    fs.Close();
+                }
             }
             catch (Exception ex)
             {

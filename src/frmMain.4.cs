@@ -15,15 +15,14 @@ namespace PellaLio
     public partial class frmMain : RibbonForm
     {
         /// <summary>
-        /// Only when no connection object exists is it passed to ConnectionConfig.Connect, and this
-        /// method never assigns sqlConnection itself; the later State read assumes the field is
-        /// non-null.
+        /// Only when no connection object exists is a new one made and passed to
+        /// ConnectionConfig.Connect; a connection that is not open is then opened.
         /// </summary>
         public void connect() //ham ket noi den database
         {
             if (sqlConnection == null)
-                ConnectionConfig.Connect(sqlConnection, connectionString);
-            if (sqlConnection.State == ConnectionState.Open)
+                ConnectionConfig.Connect(sqlConnection = new SqlConnection(), connectionString);
+            if (sqlConnection.State != ConnectionState.Open)
                 ConnectionConfig.fOpenConnect(sqlConnection);
         }
         public void disconnect()  //ham ngat ket noi den database
@@ -47,11 +46,10 @@ namespace PellaLio
                 try
                 {
                     string sql = "";
+                    // connect() runs first, so the command holds the connection it made or opened.
+                    connect();
                     SqlCommand cmd = new SqlCommand(sql, sqlConnection);
                     cmd.CommandType = CommandType.Text;
-                    // The command is built before connect() runs, so it holds whatever
-                    // sqlConnection referenced at construction.
-                    connect();
                     cmd.ExecuteNonQuery();
                     MessageBox.Show("");
                 }
