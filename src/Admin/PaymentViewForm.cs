@@ -322,12 +322,11 @@ namespace PellaLio.Admin
                     string query = "select * from Khach_tra";
                     query += " Where ";
                     query += " 1=1";
-                    // The DateTime values are turned into text with the current culture's format,
-                    // so the database must be able to read that format. Both bounds are inclusive
-                    // and include the time part each picker holds.
-                    query += " and Ngaytra>='" + dateTimeInputTuNgay.Value;
-                    query += "' and Ngaytra<='" + dateTimeInputDenNgay.Value + "'";
-                    DataTable hd = clsKetNoi.laybang(query);
+                    // The DateTime values go as parameters, whatever the culture. Both bounds are
+                    // inclusive and include the time part each picker holds.
+                    query += " and Ngaytra>=@tungay";
+                    query += " and Ngaytra<=@denngay";
+                    DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value), new SqlParameter("@denngay", dateTimeInputDenNgay.Value));
                     CrystalReport_khachtra rpt = new CrystalReport_khachtra();
                     rpt.SetDataSource(hd);
                     crystalReportViewer1.ReportSource = rpt;
@@ -427,11 +426,11 @@ namespace PellaLio.Admin
                 query += " Where ";
                 query += " Ten_khach_hang='" + cboClient.Text.Replace("'", "''") + "'";
                 // The same date range as timngay, but limited to the chosen customer. The bounds
-                // are inclusive and are formatted with the current culture.
-                query += " and Ngaytra>='" + dateTimeInputTuNgay.Value;
-                query += "' and Ngaytra<='" + dateTimeInputDenNgay.Value + "'";
+                // are inclusive and go as parameters.
+                query += " and Ngaytra>=@tungay";
+                query += " and Ngaytra<=@denngay";
 
-                DataTable hd = clsKetNoi.laybang(query);
+                DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value), new SqlParameter("@denngay", dateTimeInputDenNgay.Value));
                 CrystalReport_khachtra rpt = new CrystalReport_khachtra();
                 rpt.SetDataSource(hd);
                 crystalReportViewer1.ReportSource = rpt;

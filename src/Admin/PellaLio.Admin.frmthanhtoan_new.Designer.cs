@@ -830,11 +830,15 @@ namespace PellaLio.Admin
 			SingletonHolder2072.jhw(this.dt_ngaylap, SingletonHolder2322.jjw());
 		}
 
-		private void SaveDebt()
+		/// <summary>
+		/// False when the debt was not saved, so that the payment is not saved without it.
+		/// </summary>
+		private bool SaveDebt()
 		{
 			this.debtConnection = SingletonHolder269.idd(this.connectionConfig);
 			SingletonHolder244.ibf(this.debtConnection);
 			SqlTransaction trn = SingletonHolder219.hzh(this.debtConnection);
+			bool saved = true;
 			try
 			{
 				double nolai = ParseAmount(SingletonHolder1582.jec(this.txtnolai), 107680);
@@ -980,7 +984,10 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				SingletonHolder2572.jlu(SingletonHolder2822.jns(ex), StringTable.bsf(2587));
-				SingletonHolder3082.jps(trn);
+				// A commit clears the transaction's connection: the debt is saved and only the printing failed.
+				saved = trn.Connection == null;
+				if (!saved)
+					SingletonHolder3082.jps(trn);
 				SingletonHolder2132.jii(this.connectionConfig, SingletonHolder2822.jns(ex));
 			}
 			finally
@@ -992,6 +999,7 @@ namespace PellaLio.Admin
 					SingletonHolder2332.jjy(this.debtCommand);
 				}
 			}
+			return saved;
 		}
 
 		private void ExecutePaymentCommand(string commandText, SqlTransaction trn)
@@ -1093,8 +1101,8 @@ namespace PellaLio.Admin
 			bool noDebt = (nolai > IntConstants.mlq(108380) ? 1 : 0) == IntConstants.brh(108388);
 			if (!noDebt)
 			{
-				SaveDebt();
-				SavePayment();
+				if (SaveDebt())
+					SavePayment();
 			}
 			else
 			{

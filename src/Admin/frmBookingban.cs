@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PellaLio.Admin
@@ -946,19 +947,23 @@ namespace PellaLio.Admin
 
         private DataTable LayBang(string cmdText, params SqlParameter[] parameters)
         {
-            SqlConnection connection = DatabaseAccess.clsCon.Ketnoi(this.clsConn);
-            SqlDataAdapter da = new SqlDataAdapter(cmdText, connection);
-            da.SelectCommand.Parameters.AddRange(parameters);
-            DataTable dataTable = new DataTable();
-            da.Fill(dataTable);
-            return dataTable;
+            using (SqlConnection connection = DatabaseAccess.clsCon.Ketnoi(this.clsConn))
+            using (SqlDataAdapter da = new SqlDataAdapter(cmdText, connection))
+            {
+                da.SelectCommand.Parameters.AddRange(parameters);
+                DataTable dataTable = new DataTable();
+                da.Fill(dataTable);
+                return dataTable;
+            }
         }
 
         private void ThucThi(string cmdText)
         {
-            SqlConnection connection = DatabaseAccess.clsCon.Ketnoi(this.clsConn);
-            SqlCommand command = DatabaseAccess.DataBase.myComman(cmdText, connection);
-            command.ExecuteNonQuery();
+            using (SqlConnection connection = DatabaseAccess.clsCon.Ketnoi(this.clsConn))
+            using (SqlCommand command = DatabaseAccess.DataBase.myComman(cmdText, connection))
+            {
+                command.ExecuteNonQuery();
+            }
         }
 
         private void ptthem_Click(object sender, EventArgs e)
@@ -1430,20 +1435,24 @@ namespace PellaLio.Admin
 
         private void xoa_booking()
         {
-            this.mycon = DatabaseAccess.clsCon.Ketnoi(this.clsConn);
-            SqlTransaction sqlTransaction = DatabaseAccess.DataBase.myTrans(this.mycon);
             if (this.Gridlichdat.SelectedRows.Count > 0)
             {
                 DialogResult dialogResult = MessageBox.Show("Bạn có chắc cho xóa bàn này không?", "Thông báo", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
                 {
-                    for (int i = 0; i < this.Gridlichdat.SelectedRows.Count; i++)
+                    // The codes are taken before the first delete, since each delete reloads the grid.
+                    string[] codes = this.Gridlichdat.SelectedRows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[0].Value)).ToArray();
+                    for (int i = 0; i < codes.Length; i++)
                     {
+                        // Each row gets its own connection and transaction, since the one before is
+                        // committed and closed.
+                        this.mycon = DatabaseAccess.clsCon.Ketnoi(this.clsConn);
+                        SqlTransaction sqlTransaction = DatabaseAccess.DataBase.myTrans(this.mycon);
                         try
                         {
                             try
                             {
-                                string cmdText = StringTable.bsf(43191) + SqlText(Convert.ToString(this.Gridlichdat.SelectedRows[i].Cells[0].Value)) + StringTable.bsf(1737);
+                                string cmdText = StringTable.bsf(43191) + SqlText(codes[i]) + StringTable.bsf(1737);
                                 this.myCommand = new SqlCommand(cmdText, this.mycon, sqlTransaction);
                                 int num = this.myCommand.ExecuteNonQuery();
                                 sqlTransaction.Commit();
@@ -1860,7 +1869,8 @@ namespace PellaLio.Admin
                     for (int i = this.datagridview_danhsach.RowCount - 1; i >= 0; i--)
                     {
                         DataGridViewRow row = this.datagridview_danhsach.Rows[i];
-                        double soTien = Convert.ToDouble(Convert.ToString(row.Cells[StringTable.bsf(43792)].Value));
+                        // An empty amount counts as 0.
+                        double.TryParse(Convert.ToString(row.Cells[StringTable.bsf(43792)].Value), out double soTien);
                         string trangThai = Convert.ToString(row.Cells[StringTable.bsf(45546)].Value);
                         DataGridViewCellStyle styleTien = row.Cells[StringTable.bsf(43792)].Style;
                         DataGridViewCellStyle styleTrangThai = row.Cells[StringTable.bsf(45546)].Style;

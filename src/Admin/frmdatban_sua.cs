@@ -385,6 +385,7 @@ namespace PellaLio.Admin
                     // print_number keeps its default of 1 only when the key is absent; a
                     // non-numeric value throws into the catch.
                     print_number = Convert.ToInt32(key.GetValue("PrinterNumber").ToString());
+                    key.Close();
                 }
                 else
                 {

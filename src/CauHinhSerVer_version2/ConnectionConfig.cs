@@ -19,12 +19,14 @@ namespace CauHinhSerVer_version2
             return con;
         }
 
-        public DataTable TruyVanLaySQL(string sql)
+        public DataTable TruyVanLaySQL(string sql, params SqlParameter[] parameters)
         {
             using (SqlConnection con = sKetNoiSQL())
             {
                 DataTable table = new DataTable();
-                new SqlDataAdapter(sql, con).Fill(table);
+                SqlDataAdapter adapter = new SqlDataAdapter(sql, con);
+                adapter.SelectCommand.Parameters.AddRange(parameters);
+                adapter.Fill(table);
                 return table;
             }
         }
@@ -45,10 +47,10 @@ namespace CauHinhSerVer_version2
                 return new SqlCommand(sql, con).ExecuteNonQuery();
         }
 
-        public DataTable GetDataTable(string sql) => TruyVanLaySQL(sql);
-        public DataTable laybang(string sql) => TruyVanLaySQL(sql);
-        public DataTable ReturnDataTable(string sql) => TruyVanLaySQL(sql);
-        public DataTable Laydulieu(string sql) => TruyVanLaySQL(sql);
+        public DataTable GetDataTable(string sql, params SqlParameter[] parameters) => TruyVanLaySQL(sql, parameters);
+        public DataTable laybang(string sql, params SqlParameter[] parameters) => TruyVanLaySQL(sql, parameters);
+        public DataTable ReturnDataTable(string sql, params SqlParameter[] parameters) => TruyVanLaySQL(sql, parameters);
+        public DataTable Laydulieu(string sql, params SqlParameter[] parameters) => TruyVanLaySQL(sql, parameters);
 
         public void name_modul(string text) => Console.Error.WriteLine(text);
 

@@ -69,7 +69,8 @@ namespace PellaLio.Tests
 			});
 		}
 
-		// By month for the chosen customer, the numbers written quoted: another customer and another year stay out.
+		// By month for the chosen customer, the numbers written quoted: another customer and another year stay out. Then by
+		// range under a day-first culture, the bounds going as parameters.
 		[Fact]
 		public void CustomerPaymentsShowTheChosenCustomersMonth()
 		{
@@ -85,6 +86,14 @@ namespace PellaLio.Tests
 				DataTable rows = ((ReportDocument)Ui.Get<CrystalReportViewer>(screen, "crystalReportViewer1").ReportSource).DataSource;
 				DataRow row = Assert.Single(rows.Rows.Cast<DataRow>());
 				Assert.Equal(new object[] { "Anh Ba", Inside }, new[] { row["Ten_khach_hang"], row["Ngaytra"] });
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+				Ui.Get<CheckBoxX>(screen, "checkBoxX3").Checked = false;
+				Ui.Get<CheckBoxX>(screen, "checkBoxX5").Checked = true;
+				Ui.Get<DateTimeInput>(screen, "dateTimeInputTuNgay").Value = Inside.Date;
+				Ui.Get<DateTimeInput>(screen, "dateTimeInputDenNgay").Value = Inside.Date.AddDays(1);
+				Ui.Get<ButtonX>(screen, "btnXem").PerformClick();
+				rows = ((ReportDocument)Ui.Get<CrystalReportViewer>(screen, "crystalReportViewer1").ReportSource).DataSource;
+				Assert.Equal("Anh Ba", Assert.Single(rows.Rows.Cast<DataRow>())["Ten_khach_hang"]);
 			});
 			Assert.DoesNotContain("message", seen);
 		}
