@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PellaLio.Admin
@@ -126,7 +127,7 @@ namespace PellaLio.Admin
 
 		private string AddRangeFilter(string sql)
 		{
-			return sql + "" + this.dthientai_booking.Value + "" + this.dthientaiden_booking.Value + "";
+			return sql + "" + this.dthientai_booking.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "" + this.dthientaiden_booking.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "";
 		}
 
 		private string AddAllFilter(string sql)

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -242,8 +243,8 @@ namespace PellaLio.Admin
             }
         }
         /// <summary>
-        /// The range bounds are concatenated as DateTime values, so they become text through the
-        /// current culture's date format. The server must be able to read that format.
+        /// The range bounds are written as yyyyMMdd HH:mm:ss, a form the server reads the same
+        /// whatever the machine's culture or the server's date order.
         /// </summary>
         private void l_khoang()
         {
@@ -254,8 +255,8 @@ namespace PellaLio.Admin
                 sql += StringTable.bsf(50047);
                 sql += StringTable.bsf(50279);
                 sql += StringTable.bsf(50559);
-                sql += StringTable.bsf(51187) + date2_tu.Value
-                   + StringTable.bsf(1918) + date2_den.Value
+                sql += StringTable.bsf(51187) + date2_tu.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
+                   + StringTable.bsf(1918) + date2_den.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
                    + StringTable.bsf(1737);
                 DataTable dt = FunctionSQL.Show_Data(cic, sql);
                 if (dt.Rows.Count > 0)
@@ -281,8 +282,8 @@ namespace PellaLio.Admin
                 sql += StringTable.bsf(50047);
                 sql += StringTable.bsf(50279);
                 sql += StringTable.bsf(50559);
-                sql += StringTable.bsf(51187) + date2_tu.Value
-                   + StringTable.bsf(1918) + date2_den.Value
+                sql += StringTable.bsf(51187) + date2_tu.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
+                   + StringTable.bsf(1918) + date2_den.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
                    + StringTable.bsf(1737);
                 sql += StringTable.bsf(51038) + tk1.Text.Replace("'", "''") + StringTable.bsf(4536);
                 DataTable dt = FunctionSQL.Show_Data(cic, sql);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -127,7 +128,7 @@ namespace PellaLio.Admin
 			try
 			{
 				string sql = "" + "" + "";
-				sql = string.Concat(new object[] { sql, "", txDau.Value, "", txCuoi.Value, "" });
+				sql = string.Concat(new object[] { sql, "", txDau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "", txCuoi.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "" });
 				ShowResult(sql);
 			}
 			catch (Exception ex)
@@ -141,7 +142,7 @@ namespace PellaLio.Admin
 			try
 			{
 				string sql = "" + "" + "";
-				sql = string.Concat(new object[] { sql, "", txDau.Value, "", txCuoi.Value, "" });
+				sql = string.Concat(new object[] { sql, "", txDau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "", txCuoi.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "" });
 				sql = string.Concat(sql, "", txtIDNV.Text.Replace("'", "''"), "");
 				ShowResult(sql);
 			}

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using PellaLio.ClassCMS;
@@ -117,14 +118,14 @@ namespace PellaLio.Admin
                 string strSQL;
                 strSQL = "SELECT CUSTOMERINDEX,CUSTOMERASC,CUSTOMERNAME,ROOMDEP";
                 strSQL += "\n" + "FROM SUBSIDIARYGUEST";
-                // Both dates are put into the SQL text through DateTime's default string form, so
-                // the result follows the current culture and includes the time of day. The Load
-                // handler sets the pickers to DateTime.Now, so each bound carries that time unless
-                // the user changes it.
-                strSQL = strSQL + "\n" + "WHERE WORKINGDATE BETWEEN '" + dtpLeaDate.Value + "' AND '" + dtpLeaDen.Value + "'" + "\n" + "ORDER BY ROOMDEP";
-                if (cnnSql.ReturnDataTable(strSQL).Rows.Count > 0)
+                // Both dates go as parameters, so the current culture plays no part. They are taken
+                // from the start day's midnight to the midnight after the end day, so the time of day
+                // that the Load handler leaves in the pickers does not cut the period.
+                strSQL = strSQL + "\n" + "WHERE WORKINGDATE >= @tungay AND WORKINGDATE < @denngay" + "\n" + "ORDER BY ROOMDEP";
+                SqlParameter[] ngay = { new SqlParameter("@tungay", dtpLeaDate.Value.Date), new SqlParameter("@denngay", dtpLeaDen.Value.Date.AddDays(1)) };
+                if (cnnSql.ReturnDataTable(strSQL, ngay).Rows.Count > 0)
                 {
-                    Cls_KP_RES.LoadDataToToolbox(dgvList, cnnSql.ReturnDataTable(strSQL));
+                    Cls_KP_RES.LoadDataToToolbox(dgvList, cnnSql.ReturnDataTable(strSQL, ngay));
                 }
                 else
                 {
@@ -241,7 +242,7 @@ namespace PellaLio.Admin
                     if (intSeparation == -1) { }
                     else
                     {
-                        var str1 = str.Substring(intSeparation + 1, 2);
+                        var str1 = str.Substring(intSeparation + 1, Math.Min(2, str.Length - intSeparation - 1));
                     }
                     double gt = Convert.ToDouble(txtKhachTra.Text.Trim(Convert.ToChar(@".")));
                     _khachtra = true;
@@ -272,7 +273,7 @@ namespace PellaLio.Admin
                     if (intSeparation == -1) { }
                     else
                     {
-                        var str1 = str.Substring(intSeparation + 1, 2);
+                        var str1 = str.Substring(intSeparation + 1, Math.Min(2, str.Length - intSeparation - 1));
                     }
                     double gt = Convert.ToDouble(txtNo.Text.Trim(Convert.ToChar(@".")));
                     _ftienno = true;
@@ -303,7 +304,7 @@ namespace PellaLio.Admin
                     if (intSeparation == -1) { }
                     else
                     {
-                        var str1 = str.Substring(intSeparation + 1, 2);
+                        var str1 = str.Substring(intSeparation + 1, Math.Min(2, str.Length - intSeparation - 1));
                     }
                     double gt = Convert.ToDouble(txtReceivable.Text.Trim(Convert.ToChar(@".")));
                     _ftiepkhach = true;
@@ -334,7 +335,7 @@ namespace PellaLio.Admin
                     if (intSeparation == -1) { }
                     else
                     {
-                        var str1 = str.Substring(intSeparation + 1, 2);
+                        var str1 = str.Substring(intSeparation + 1, Math.Min(2, str.Length - intSeparation - 1));
                     }
                     double gt = Convert.ToDouble(txtNccand.Text.Trim(Convert.ToChar(@".")));
                     _fvoucher = true;
@@ -365,7 +366,7 @@ namespace PellaLio.Admin
                     if (intSeparation == -1) { }
                     else
                     {
-                        var str1 = str.Substring(intSeparation + 1, 2);
+                        var str1 = str.Substring(intSeparation + 1, Math.Min(2, str.Length - intSeparation - 1));
                     }
                     double gt = Convert.ToDouble(txttext3.Text.Trim(Convert.ToChar(@".")));
                     _text3 = true;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -217,13 +218,13 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// The two dates are appended with DateTime's default ToString, so the SQL text follows the
-        /// current culture's date format and includes the time of day. They do not pass through
-        /// SqlText.
+        /// The two dates are appended as yyyyMMdd HH:mm:ss, a form the server reads the same whatever
+        /// the machine's culture or the server's date order, and include the time of day. They do
+        /// not pass through SqlText.
         /// </summary>
         private string DieuKienKhoang()
         {
-            return StringTable.bsf(130014) + dtngaybatdau.Value + StringTable.bsf(1918) + dtngayketthuc.Value + StringTable.bsf(1737);
+            return StringTable.bsf(130014) + dtngaybatdau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + StringTable.bsf(1918) + dtngayketthuc.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + StringTable.bsf(1737);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace PellaLio.Admin
@@ -510,8 +511,9 @@ namespace PellaLio.Admin
             try
             {
                 string strSQL = "SELECT * FROM dbo.BBHoaDon";
-                strSQL = strSQL + " WHERE dtBatDau>= '" + pkBatDauSuDung.Value + "' AND  dtBatDau<= '" + pkKetThucSuDung.Value + "'";
-                DataTable a = cls.IDWORK4NET.HandleDataBase.getDataTable(m_DataAccess, strSQL);
+                strSQL = strSQL + " WHERE dtBatDau>= @tungay AND  dtBatDau< @denngay";
+                // The bounds go as parameters, from the start day's midnight to the midnight after the end day, whatever the pickers' clock time.
+                DataTable a = cls.IDWORK4NET.HandleDataBase.getDataTable(m_DataAccess, strSQL, new SqlParameter("@tungay", pkBatDauSuDung.Value.Date), new SqlParameter("@denngay", pkKetThucSuDung.Value.Date.AddDays(1)));
                 if (a.Rows.Count > 0) dnHThongTinBanAn.DataSource = a;
                 else dnHThongTinBanAn.DataSource = null;
             }

@@ -19,6 +19,7 @@ namespace CauHinhSerVer_version2
             return con;
         }
 
+        // The parameters are taken off the command after the fill, so that a caller can pass the same ones to its next query.
         public DataTable TruyVanLaySQL(string sql, params SqlParameter[] parameters)
         {
             using (SqlConnection con = sKetNoiSQL())
@@ -27,6 +28,7 @@ namespace CauHinhSerVer_version2
                 SqlDataAdapter adapter = new SqlDataAdapter(sql, con);
                 adapter.SelectCommand.Parameters.AddRange(parameters);
                 adapter.Fill(table);
+                adapter.SelectCommand.Parameters.Clear();
                 return table;
             }
         }

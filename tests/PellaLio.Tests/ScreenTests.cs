@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -35,26 +38,32 @@ namespace PellaLio.Tests
 			return seen;
 		}
 
-		// By date range: the program writes both bounds into its SQL as text in the client's month/day/year form.
+		// By date range, the bounds passed as parameters and taken as whole days: the pickers as Load leaves them hold today's
+		// invoices; a range holds its own, also under a day-first culture.
 		[Fact]
 		public void TableViewShowsInvoicesOfTheRange()
 		{
-			Ui.Rows("BBHoaDon", "dtBatDau", new object[] { Inside }, new object[] { new DateTime(2025, 11, 2, 10, 0, 0) });
+			Ui.Rows("BBHoaDon", "dtBatDau", new object[] { Inside }, new object[] { new DateTime(2025, 11, 2, 10, 0, 0) }, new object[] { DateTime.Today });
 			List<string> seen = Run<frmxemtoandatban>("OpenTableViewForm", screen =>
 			{
+				Func<object[]> shown = () => ((DataTable)Ui.Get<DataGridViewX>(screen, "dnHThongTinBanAn").DataSource)?.Rows.Cast<DataRow>().Select(r => r["dtBatDau"]).ToArray();
 				Ui.Get<CheckBoxX>(screen, "ckbHoanThanh").Checked = false;
 				Ui.Get<CheckBoxX>(screen, "KiemTraHoaDonCongVan").Checked = true;
+				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
+				Assert.Equal(new object[] { DateTime.Today }, shown());
 				Ui.Get<DateTimeInput>(screen, "pkBatDauSuDung").Value = new DateTime(2025, 3, 1);
 				Ui.Get<DateTimeInput>(screen, "pkKetThucSuDung").Value = new DateTime(2025, 3, 31);
 				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
-				DataTable rows = (DataTable)Ui.Get<DataGridViewX>(screen, "dnHThongTinBanAn").DataSource;
-				Assert.Equal(Inside, Assert.Single(rows.Rows.Cast<DataRow>())["dtBatDau"]);
+				Assert.Equal(new object[] { Inside }, shown());
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
+				Assert.Equal(new object[] { Inside }, shown());
 			});
 			Assert.DoesNotContain("message", seen);
 		}
 
 		// By day, the numbers written bare: the same day of another month stays out. (GetRoomIN then fails on the grid's
-		// four columns and shows its own message.)
+		// four columns and shows its own message.) A click on a total box formats a sum of one decimal digit, as GetRoomIN writes it.
 		[Fact]
 		public void HistoryShowsGuestsOfTheDay()
 		{
@@ -66,6 +75,33 @@ namespace PellaLio.Tests
 				Ui.Get<DateTimeInput>(screen, "dtpCin").Value = Inside.Date;
 				Ui.Get<ButtonX>(screen, "ButtonX1").PerformClick();
 				Assert.Equal("Khách một", Assert.Single(Ui.Get<DataGridViewX>(screen, "dgvList").Rows.Cast<System.Windows.Forms.DataGridViewRow>()).Cells["CUSTOMERNAME"].Value);
+				foreach (TextBoxX box in new[] { "txttext3", "txtNccand", "txtReceivable", "txtNo", "txtKhachTra" }.Select(name => Ui.Get<TextBoxX>(screen, name)))
+				{
+					box.Text = 12.5.ToString();
+					typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+					Assert.Equal("12.50", box.Text);
+				}
+			});
+		}
+
+		// By period, the bounds passed as parameters and taken as whole days: the pickers as Load leaves them hold today's
+		// guests; a period holds its own, also under a day-first culture.
+		[Fact]
+		public void HistoryShowsGuestsOfThePeriod()
+		{
+			Ui.Rows("SUBSIDIARYGUEST", "CUSTOMERINDEX, CUSTOMERASC, CUSTOMERNAME, ROOMDEP, WORKINGDATE", new object[] { 1, "A1", "Khách một", "101", Inside },
+				new object[] { 2, "A2", "Khách hai", "102", Inside.AddMonths(1) }, new object[] { 3, "A3", "Khách ba", "103", DateTime.Today });
+			Run<frmxemlichs>("OpenHistoryForm", screen =>
+			{
+				Func<object[]> shown = () => Ui.Get<DataGridViewX>(screen, "dgvList").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells["CUSTOMERNAME"].Value).ToArray();
+				Ui.Get<CheckBoxX>(screen, "chkLeader").Checked = true;
+				Ui.Get<ButtonX>(screen, "ButtonX1").PerformClick();
+				Assert.Equal(new object[] { "Khách ba" }, shown());
+				Ui.Get<DateTimeInput>(screen, "dtpLeaDate").Value = new DateTime(2025, 3, 1);
+				Ui.Get<DateTimeInput>(screen, "dtpLeaDen").Value = new DateTime(2025, 3, 31);
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+				Ui.Get<ButtonX>(screen, "ButtonX1").PerformClick();
+				Assert.Equal(new object[] { "Khách một" }, shown());
 			});
 		}
 
