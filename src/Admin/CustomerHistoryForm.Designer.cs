@@ -101,6 +101,7 @@ namespace PellaLio.Admin
             // 
             // groupPanel2
             // 
+            this.groupPanel2.AutoScroll = true;
             this.groupPanel2.CanvasColor = System.Drawing.SystemColors.Control;
             this.groupPanel2.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.groupPanel2.Controls.Add(this.cbhoso);
@@ -193,9 +194,9 @@ namespace PellaLio.Admin
             // 
             // 
             this.LabelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.LabelX3.Location = new System.Drawing.Point(4, 192);
+            this.LabelX3.Location = new System.Drawing.Point(4, 210);
             this.LabelX3.Name = "LabelX3";
-            this.LabelX3.Size = new System.Drawing.Size(120, 32);
+            this.LabelX3.Size = new System.Drawing.Size(120, 14);
             this.LabelX3.TabIndex = 5;
             this.LabelX3.Text = "Sử dụng dịch vụ";
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace PellaLio.Admin
 {
@@ -64,9 +65,9 @@ namespace PellaLio.Admin
 		{
 			this.LoadProfileCombo();
 			this.cbhoso.SelectedIndex = 0;
-			this.LoadResultCombo();
 			this.LoadStatusCombo();
 			this.cbtinhtrangdon.SelectedIndex = 0;
+			this.LoadResultCombo();
 			this.LoadStoreCombo();
 			this.dtsudungden.Value = DateTime.Now;
 			this.dtsudungtu.Value = DateTime.Now;
@@ -140,7 +141,9 @@ namespace PellaLio.Admin
 			DataTable table = this.pellalio.GetDataTable(sql);
 			CrystalReport_lichsukh_no report = new CrystalReport_lichsukh_no();
 			report.SetDataSource(table);
+			ReportDocument previous = this.CrystalReportViewer1.ReportSource as ReportDocument;
 			this.CrystalReportViewer1.ReportSource = report;
+			if (previous != null) previous.Dispose();
 			this.CrystalReportViewer1.Zoom(1);
 		}
 

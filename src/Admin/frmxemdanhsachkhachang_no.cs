@@ -120,10 +120,10 @@ namespace PellaLio.Admin
         {
             AddData_phanloai();
             CL.XL_FUNCTION.ifselectedIndexChange(cbophanloai, 1);
-            AddDataToCbohinh();
+            AddData_phanloaicon();
             ncc();
             CL.XL_FUNCTION.ifselectedIndexChange(cboloaikhach, 1);
-            AddData_phanloaicon();
+            AddDataToCbohinh();
                // All pickers start at the current time, so a report run without touching them
                // covers today, this month or this year.
                dtngay.Value=CL.XL_FUNCTION.DateTime_CurrentTime();
@@ -249,14 +249,16 @@ namespace PellaLio.Admin
         /// <summary>
         /// Binds a fresh report instance to the query result and jumps back to the first page.
         /// Without that jump, the viewer could stay on a page number that no longer exists in the
-        /// new data.
+        /// new data. The report it replaces is disposed, so that repeated views do not pile up.
         /// </summary>
         private void HienThiBaoCao(string sql)
         {
             DataTable dt = CL.XL_THAYDOI.laydulieutable_He(Kn, sql);
             CrystalReport_khachhang_no rpdoc = new CrystalReport_khachhang_no();
             rpdoc.SetDataSource(dt);
+            ReportDocument cu = crystalReportViewer1.ReportSource as ReportDocument;
             crystalReportViewer1.ReportSource = rpdoc;
+            if (cu != null) cu.Dispose();
             crystalReportViewer1.ShowNthPage(1);
         }
 
