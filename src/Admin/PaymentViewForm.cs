@@ -322,11 +322,11 @@ namespace PellaLio.Admin
                     string query = "select * from Khach_tra";
                     query += " Where ";
                     query += " 1=1";
-                    // The DateTime values go as parameters, whatever the culture. Both bounds are
-                    // inclusive and include the time part each picker holds.
+                    // The DateTime values go as parameters, whatever the culture, from the start
+                    // day's midnight to the midnight after the end day, whatever the pickers' time.
                     query += " and Ngaytra>=@tungay";
-                    query += " and Ngaytra<=@denngay";
-                    DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value), new SqlParameter("@denngay", dateTimeInputDenNgay.Value));
+                    query += " and Ngaytra<@denngay";
+                    DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value.Date), new SqlParameter("@denngay", dateTimeInputDenNgay.Value.Date.AddDays(1)));
                     CrystalReport_khachtra rpt = new CrystalReport_khachtra();
                     rpt.SetDataSource(hd);
                     crystalReportViewer1.ReportSource = rpt;
@@ -425,12 +425,11 @@ namespace PellaLio.Admin
                 string query = "select * from Khach_tra";
                 query += " Where ";
                 query += " Ten_khach_hang='" + cboClient.Text.Replace("'", "''") + "'";
-                // The same date range as timngay, but limited to the chosen customer. The bounds
-                // are inclusive and go as parameters.
+                // The same date range as timngay, but limited to the chosen customer.
                 query += " and Ngaytra>=@tungay";
-                query += " and Ngaytra<=@denngay";
+                query += " and Ngaytra<@denngay";
 
-                DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value), new SqlParameter("@denngay", dateTimeInputDenNgay.Value));
+                DataTable hd = clsKetNoi.laybang(query, new SqlParameter("@tungay", dateTimeInputTuNgay.Value.Date), new SqlParameter("@denngay", dateTimeInputDenNgay.Value.Date.AddDays(1)));
                 CrystalReport_khachtra rpt = new CrystalReport_khachtra();
                 rpt.SetDataSource(hd);
                 crystalReportViewer1.ReportSource = rpt;

@@ -55,7 +55,7 @@ namespace PellaLio.Tests
 				Ui.Get<DateTimeInput>(screen, "pkKetThucSuDung").Value = new DateTime(2025, 3, 31);
 				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
 				Assert.Equal(new object[] { Inside }, shown());
-				Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
 				Ui.Get<ButtonX>(screen, "btnLuu").PerformClick();
 				Assert.Equal(new object[] { Inside }, shown());
 			});
@@ -99,14 +99,14 @@ namespace PellaLio.Tests
 				Assert.Equal(new object[] { "Khách ba" }, shown());
 				Ui.Get<DateTimeInput>(screen, "dtpLeaDate").Value = new DateTime(2025, 3, 1);
 				Ui.Get<DateTimeInput>(screen, "dtpLeaDen").Value = new DateTime(2025, 3, 31);
-				Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
 				Ui.Get<ButtonX>(screen, "ButtonX1").PerformClick();
 				Assert.Equal(new object[] { "Khách một" }, shown());
 			});
 		}
 
 		// By month for the chosen customer, the numbers written quoted: another customer and another year stay out. Then by
-		// range under a day-first culture, the bounds going as parameters.
+		// range of that one day under a day-first culture, the bounds going as parameters and taken as whole days.
 		[Fact]
 		public void CustomerPaymentsShowTheChosenCustomersMonth()
 		{
@@ -122,11 +122,11 @@ namespace PellaLio.Tests
 				DataTable rows = ((ReportDocument)Ui.Get<CrystalReportViewer>(screen, "crystalReportViewer1").ReportSource).DataSource;
 				DataRow row = Assert.Single(rows.Rows.Cast<DataRow>());
 				Assert.Equal(new object[] { "Anh Ba", Inside }, new[] { row["Ten_khach_hang"], row["Ngaytra"] });
-				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
 				Ui.Get<CheckBoxX>(screen, "checkBoxX3").Checked = false;
 				Ui.Get<CheckBoxX>(screen, "checkBoxX5").Checked = true;
 				Ui.Get<DateTimeInput>(screen, "dateTimeInputTuNgay").Value = Inside.Date;
-				Ui.Get<DateTimeInput>(screen, "dateTimeInputDenNgay").Value = Inside.Date.AddDays(1);
+				Ui.Get<DateTimeInput>(screen, "dateTimeInputDenNgay").Value = Inside.Date;
 				Ui.Get<ButtonX>(screen, "btnXem").PerformClick();
 				rows = ((ReportDocument)Ui.Get<CrystalReportViewer>(screen, "crystalReportViewer1").ReportSource).DataSource;
 				Assert.Equal("Anh Ba", Assert.Single(rows.Rows.Cast<DataRow>())["Ten_khach_hang"]);
