@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Globalization;
+using CauHinhSerVer_version2;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
@@ -128,7 +128,7 @@ namespace PellaLio.Admin
 
 		private string AddRangeFilter(string sql)
 		{
-			return sql + "" + this.dthientai_booking.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "" + this.dthientaiden_booking.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "";
+			return sql + "" + ConnectionConfig.SqlDate(this.dthientai_booking.Value) + "" + ConnectionConfig.SqlDate(this.dthientaiden_booking.Value) + "";
 		}
 
 		private string AddAllFilter(string sql)

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using CauHinhSerVer_version2;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -255,8 +255,8 @@ namespace PellaLio.Admin
                 sql += StringTable.bsf(50047);
                 sql += StringTable.bsf(50279);
                 sql += StringTable.bsf(50559);
-                sql += StringTable.bsf(51187) + date2_tu.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
-                   + StringTable.bsf(1918) + date2_den.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
+                sql += StringTable.bsf(51187) + ConnectionConfig.SqlDate(date2_tu.Value)
+                   + StringTable.bsf(1918) + ConnectionConfig.SqlDate(date2_den.Value)
                    + StringTable.bsf(1737);
                 DataTable dt = FunctionSQL.Show_Data(cic, sql);
                 if (dt.Rows.Count > 0)
@@ -282,8 +282,8 @@ namespace PellaLio.Admin
                 sql += StringTable.bsf(50047);
                 sql += StringTable.bsf(50279);
                 sql += StringTable.bsf(50559);
-                sql += StringTable.bsf(51187) + date2_tu.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
-                   + StringTable.bsf(1918) + date2_den.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
+                sql += StringTable.bsf(51187) + ConnectionConfig.SqlDate(date2_tu.Value)
+                   + StringTable.bsf(1918) + ConnectionConfig.SqlDate(date2_den.Value)
                    + StringTable.bsf(1737);
                 sql += StringTable.bsf(51038) + tk1.Text.Replace("'", "''") + StringTable.bsf(4536);
                 DataTable dt = FunctionSQL.Show_Data(cic, sql);

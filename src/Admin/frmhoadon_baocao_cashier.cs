@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -128,7 +127,7 @@ namespace PellaLio.Admin
 			try
 			{
 				string sql = "" + "" + "";
-				sql = string.Concat(new object[] { sql, "", txDau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "", txCuoi.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "" });
+				sql = string.Concat(new object[] { sql, "", ConnectionConfig.SqlDate(txDau.Value), "", ConnectionConfig.SqlDate(txCuoi.Value), "" });
 				ShowResult(sql);
 			}
 			catch (Exception ex)
@@ -142,7 +141,7 @@ namespace PellaLio.Admin
 			try
 			{
 				string sql = "" + "" + "";
-				sql = string.Concat(new object[] { sql, "", txDau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "", txCuoi.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), "" });
+				sql = string.Concat(new object[] { sql, "", ConnectionConfig.SqlDate(txDau.Value), "", ConnectionConfig.SqlDate(txCuoi.Value), "" });
 				sql = string.Concat(sql, "", txtIDNV.Text.Replace("'", "''"), "");
 				ShowResult(sql);
 			}

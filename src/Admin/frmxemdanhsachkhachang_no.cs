@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using CauHinhSerVer_version2;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -224,7 +224,7 @@ namespace PellaLio.Admin
         /// </summary>
         private string DieuKienKhoang()
         {
-            return StringTable.bsf(130014) + dtngaybatdau.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + StringTable.bsf(1918) + dtngayketthuc.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + StringTable.bsf(1737);
+            return StringTable.bsf(130014) + ConnectionConfig.SqlDate(dtngaybatdau.Value) + StringTable.bsf(1918) + ConnectionConfig.SqlDate(dtngayketthuc.Value) + StringTable.bsf(1737);
         }
 
         /// <summary>

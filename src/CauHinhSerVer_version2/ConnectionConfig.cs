@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 
 namespace CauHinhSerVer_version2
@@ -57,6 +58,9 @@ namespace CauHinhSerVer_version2
         public void name_modul(string text) => Console.Error.WriteLine(text);
 
         public void FunLogggin(string user, string caption, string action) => clmlog.splogdl(this, user, caption, action);
+
+        // A date as SQL text in the form SQL Server reads the same whatever the culture or the server's date order.
+        public static string SqlDate(DateTime value) => value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture);
 
         public static void Connect(SqlConnection con, string connectionString) => con.ConnectionString = connectionString;
 
